@@ -13,9 +13,7 @@ namespace Example
     {
         private const int Size = 8 + 4 * 53;
         private const int LightsModuleEnabledEntry = 1;
-        private const int TrailModuleEnabledEntry = 6;
         private const int UseGravityEntry = 12;
-        private const int IsKinematicEntry = 13;
 
         public static void Main()
         {
