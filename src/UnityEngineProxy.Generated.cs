@@ -1,6 +1,4 @@
 using System;
-using UnityEngine;
-using UnityEngine.VR;
 using WinRTBridge;
 
 namespace UnityEngineProxy

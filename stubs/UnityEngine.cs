@@ -1,6 +1,5 @@
 // Stand-in for the engine's managed assembly, which can't be had here. It holds only what
-// src/UnityEngineProxy.Generated.cs uses: UnityEngine.Object's cached native pointer, and a type
-// so that the UnityEngine.VR namespace can be imported.
+// src/UnityEngineProxy.Generated.cs uses: UnityEngine.Object's cached native pointer.
 using System;
 
 namespace UnityEngine
@@ -14,15 +13,5 @@ namespace UnityEngine
         /// The pointer to the native object, set by whoever binds this object to it.
         /// </summary>
         public IntPtr m_CachedPtr;
-    }
-}
-
-namespace UnityEngine.VR
-{
-    /// <summary>
-    /// Empty; it exists only because a namespace with no type can't be imported.
-    /// </summary>
-    public static class NamespaceHolder
-    {
     }
 }
