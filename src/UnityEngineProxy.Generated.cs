@@ -22,7 +22,7 @@ namespace UnityEngineProxy
             // so UnityEngine.Object's overloaded equality is not used and only a true null
             // reference becomes zero. A non-null argument that is not a UnityEngine.Object fails
             // the cast with InvalidCastException before any native call is made.
-            bool __returnValue = UnityEngineProxy.InternalCalls.PInvokeCalls.ParticleSystem_TextureSheetAnimationModule_CUSTOM_GetUseRandomRow(((system != null) ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero), out __exceptionPtr);
+            bool __returnValue = PInvokeCalls.ParticleSystem_TextureSheetAnimationModule_CUSTOM_GetUseRandomRow(system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, out __exceptionPtr);
             if (__exceptionPtr != 0L)
             {
                 // A non-zero slot is a GC handle to an exception object built on the native side.
@@ -48,7 +48,7 @@ namespace UnityEngineProxy
         public static bool ParticleSystem_LightsModule_CUSTOM_GetEnabled(object system)
         {
             long __exceptionPtr = 0L;
-            bool __returnValue = UnityEngineProxy.InternalCalls.PInvokeCalls.ParticleSystem_LightsModule_CUSTOM_GetEnabled(((system != null) ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero), out __exceptionPtr);
+            bool __returnValue = PInvokeCalls.ParticleSystem_LightsModule_CUSTOM_GetEnabled(system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, out __exceptionPtr);
             if (__exceptionPtr != 0L)
             {
                 System.Exception __exception = (System.Exception)GCHandledObjects.GCHandleToObject(__exceptionPtr);
@@ -64,7 +64,7 @@ namespace UnityEngineProxy
         public static bool ParticleSystem_LightsModule_CUSTOM_GetUseRandomDistribution(object system)
         {
             long __exceptionPtr = 0L;
-            bool __returnValue = UnityEngineProxy.InternalCalls.PInvokeCalls.ParticleSystem_LightsModule_CUSTOM_GetUseRandomDistribution(((system != null) ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero), out __exceptionPtr);
+            bool __returnValue = PInvokeCalls.ParticleSystem_LightsModule_CUSTOM_GetUseRandomDistribution(system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, out __exceptionPtr);
             if (__exceptionPtr != 0L)
             {
                 System.Exception __exception = (System.Exception)GCHandledObjects.GCHandleToObject(__exceptionPtr);
@@ -80,7 +80,7 @@ namespace UnityEngineProxy
         public static bool ParticleSystem_LightsModule_CUSTOM_GetUseParticleColor(object system)
         {
             long __exceptionPtr = 0L;
-            bool __returnValue = UnityEngineProxy.InternalCalls.PInvokeCalls.ParticleSystem_LightsModule_CUSTOM_GetUseParticleColor(((system != null) ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero), out __exceptionPtr);
+            bool __returnValue = PInvokeCalls.ParticleSystem_LightsModule_CUSTOM_GetUseParticleColor(system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, out __exceptionPtr);
             if (__exceptionPtr != 0L)
             {
                 System.Exception __exception = (System.Exception)GCHandledObjects.GCHandleToObject(__exceptionPtr);
@@ -95,7 +95,7 @@ namespace UnityEngineProxy
         public static bool ParticleSystem_LightsModule_CUSTOM_GetSizeAffectsRange(object system)
         {
             long __exceptionPtr = 0L;
-            bool __returnValue = UnityEngineProxy.InternalCalls.PInvokeCalls.ParticleSystem_LightsModule_CUSTOM_GetSizeAffectsRange(((system != null) ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero), out __exceptionPtr);
+            bool __returnValue = PInvokeCalls.ParticleSystem_LightsModule_CUSTOM_GetSizeAffectsRange(system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, out __exceptionPtr);
             if (__exceptionPtr != 0L)
             {
                 System.Exception __exception = (System.Exception)GCHandledObjects.GCHandleToObject(__exceptionPtr);
@@ -110,7 +110,7 @@ namespace UnityEngineProxy
         public static bool ParticleSystem_LightsModule_CUSTOM_GetAlphaAffectsIntensity(object system)
         {
             long __exceptionPtr = 0L;
-            bool __returnValue = UnityEngineProxy.InternalCalls.PInvokeCalls.ParticleSystem_LightsModule_CUSTOM_GetAlphaAffectsIntensity(((system != null) ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero), out __exceptionPtr);
+            bool __returnValue = PInvokeCalls.ParticleSystem_LightsModule_CUSTOM_GetAlphaAffectsIntensity(system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, out __exceptionPtr);
             if (__exceptionPtr != 0L)
             {
                 System.Exception __exception = (System.Exception)GCHandledObjects.GCHandleToObject(__exceptionPtr);
@@ -126,7 +126,7 @@ namespace UnityEngineProxy
         public static bool ParticleSystem_TrailModule_CUSTOM_GetEnabled(object system)
         {
             long __exceptionPtr = 0L;
-            bool __returnValue = UnityEngineProxy.InternalCalls.PInvokeCalls.ParticleSystem_TrailModule_CUSTOM_GetEnabled(((system != null) ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero), out __exceptionPtr);
+            bool __returnValue = PInvokeCalls.ParticleSystem_TrailModule_CUSTOM_GetEnabled(system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, out __exceptionPtr);
             if (__exceptionPtr != 0L)
             {
                 System.Exception __exception = (System.Exception)GCHandledObjects.GCHandleToObject(__exceptionPtr);
@@ -141,7 +141,7 @@ namespace UnityEngineProxy
         public static bool ParticleSystem_TrailModule_CUSTOM_GetWorldSpace(object system)
         {
             long __exceptionPtr = 0L;
-            bool __returnValue = UnityEngineProxy.InternalCalls.PInvokeCalls.ParticleSystem_TrailModule_CUSTOM_GetWorldSpace(((system != null) ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero), out __exceptionPtr);
+            bool __returnValue = PInvokeCalls.ParticleSystem_TrailModule_CUSTOM_GetWorldSpace(system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, out __exceptionPtr);
             if (__exceptionPtr != 0L)
             {
                 System.Exception __exception = (System.Exception)GCHandledObjects.GCHandleToObject(__exceptionPtr);
@@ -156,7 +156,7 @@ namespace UnityEngineProxy
         public static bool ParticleSystem_TrailModule_CUSTOM_GetDieWithParticles(object system)
         {
             long __exceptionPtr = 0L;
-            bool __returnValue = UnityEngineProxy.InternalCalls.PInvokeCalls.ParticleSystem_TrailModule_CUSTOM_GetDieWithParticles(((system != null) ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero), out __exceptionPtr);
+            bool __returnValue = PInvokeCalls.ParticleSystem_TrailModule_CUSTOM_GetDieWithParticles(system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, out __exceptionPtr);
             if (__exceptionPtr != 0L)
             {
                 System.Exception __exception = (System.Exception)GCHandledObjects.GCHandleToObject(__exceptionPtr);
@@ -171,7 +171,7 @@ namespace UnityEngineProxy
         public static bool ParticleSystem_TrailModule_CUSTOM_GetSizeAffectsWidth(object system)
         {
             long __exceptionPtr = 0L;
-            bool __returnValue = UnityEngineProxy.InternalCalls.PInvokeCalls.ParticleSystem_TrailModule_CUSTOM_GetSizeAffectsWidth(((system != null) ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero), out __exceptionPtr);
+            bool __returnValue = PInvokeCalls.ParticleSystem_TrailModule_CUSTOM_GetSizeAffectsWidth(system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, out __exceptionPtr);
             if (__exceptionPtr != 0L)
             {
                 System.Exception __exception = (System.Exception)GCHandledObjects.GCHandleToObject(__exceptionPtr);
@@ -186,7 +186,7 @@ namespace UnityEngineProxy
         public static bool ParticleSystem_TrailModule_CUSTOM_GetSizeAffectsLifetime(object system)
         {
             long __exceptionPtr = 0L;
-            bool __returnValue = UnityEngineProxy.InternalCalls.PInvokeCalls.ParticleSystem_TrailModule_CUSTOM_GetSizeAffectsLifetime(((system != null) ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero), out __exceptionPtr);
+            bool __returnValue = PInvokeCalls.ParticleSystem_TrailModule_CUSTOM_GetSizeAffectsLifetime(system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, out __exceptionPtr);
             if (__exceptionPtr != 0L)
             {
                 System.Exception __exception = (System.Exception)GCHandledObjects.GCHandleToObject(__exceptionPtr);
@@ -201,7 +201,7 @@ namespace UnityEngineProxy
         public static bool ParticleSystem_TrailModule_CUSTOM_GetInheritParticleColor(object system)
         {
             long __exceptionPtr = 0L;
-            bool __returnValue = UnityEngineProxy.InternalCalls.PInvokeCalls.ParticleSystem_TrailModule_CUSTOM_GetInheritParticleColor(((system != null) ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero), out __exceptionPtr);
+            bool __returnValue = PInvokeCalls.ParticleSystem_TrailModule_CUSTOM_GetInheritParticleColor(system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, out __exceptionPtr);
             if (__exceptionPtr != 0L)
             {
                 System.Exception __exception = (System.Exception)GCHandledObjects.GCHandleToObject(__exceptionPtr);
@@ -217,7 +217,7 @@ namespace UnityEngineProxy
         public static bool Rigidbody_Get_Custom_PropUseGravity(object self)
         {
             long __exceptionPtr = 0L;
-            bool __returnValue = UnityEngineProxy.InternalCalls.PInvokeCalls.Rigidbody_Get_Custom_PropUseGravity(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), out __exceptionPtr);
+            bool __returnValue = PInvokeCalls.Rigidbody_Get_Custom_PropUseGravity(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out __exceptionPtr);
             if (__exceptionPtr != 0L)
             {
                 System.Exception __exception = (System.Exception)GCHandledObjects.GCHandleToObject(__exceptionPtr);
@@ -232,7 +232,7 @@ namespace UnityEngineProxy
         public static bool Rigidbody_Get_Custom_PropIsKinematic(object self)
         {
             long __exceptionPtr = 0L;
-            bool __returnValue = UnityEngineProxy.InternalCalls.PInvokeCalls.Rigidbody_Get_Custom_PropIsKinematic(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), out __exceptionPtr);
+            bool __returnValue = PInvokeCalls.Rigidbody_Get_Custom_PropIsKinematic(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out __exceptionPtr);
             if (__exceptionPtr != 0L)
             {
                 System.Exception __exception = (System.Exception)GCHandledObjects.GCHandleToObject(__exceptionPtr);
@@ -247,7 +247,7 @@ namespace UnityEngineProxy
         public static bool Rigidbody_Get_Custom_PropFreezeRotation(object self)
         {
             long __exceptionPtr = 0L;
-            bool __returnValue = UnityEngineProxy.InternalCalls.PInvokeCalls.Rigidbody_Get_Custom_PropFreezeRotation(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), out __exceptionPtr);
+            bool __returnValue = PInvokeCalls.Rigidbody_Get_Custom_PropFreezeRotation(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out __exceptionPtr);
             if (__exceptionPtr != 0L)
             {
                 System.Exception __exception = (System.Exception)GCHandledObjects.GCHandleToObject(__exceptionPtr);
@@ -263,7 +263,7 @@ namespace UnityEngineProxy
         public static bool Rigidbody_Get_Custom_PropDetectCollisions(object self)
         {
             long __exceptionPtr = 0L;
-            bool __returnValue = UnityEngineProxy.InternalCalls.PInvokeCalls.Rigidbody_Get_Custom_PropDetectCollisions(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), out __exceptionPtr);
+            bool __returnValue = PInvokeCalls.Rigidbody_Get_Custom_PropDetectCollisions(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out __exceptionPtr);
             if (__exceptionPtr != 0L)
             {
                 System.Exception __exception = (System.Exception)GCHandledObjects.GCHandleToObject(__exceptionPtr);
@@ -278,7 +278,7 @@ namespace UnityEngineProxy
         public static bool Rigidbody_Get_Custom_PropUseConeFriction(object self)
         {
             long __exceptionPtr = 0L;
-            bool __returnValue = UnityEngineProxy.InternalCalls.PInvokeCalls.Rigidbody_Get_Custom_PropUseConeFriction(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), out __exceptionPtr);
+            bool __returnValue = PInvokeCalls.Rigidbody_Get_Custom_PropUseConeFriction(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out __exceptionPtr);
             if (__exceptionPtr != 0L)
             {
                 System.Exception __exception = (System.Exception)GCHandledObjects.GCHandleToObject(__exceptionPtr);
@@ -294,7 +294,7 @@ namespace UnityEngineProxy
         public static bool Rigidbody_CUSTOM_INTERNAL_CALL_IsSleeping(object self)
         {
             long __exceptionPtr = 0L;
-            bool __returnValue = UnityEngineProxy.InternalCalls.PInvokeCalls.Rigidbody_CUSTOM_INTERNAL_CALL_IsSleeping(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), out __exceptionPtr);
+            bool __returnValue = PInvokeCalls.Rigidbody_CUSTOM_INTERNAL_CALL_IsSleeping(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out __exceptionPtr);
             if (__exceptionPtr != 0L)
             {
                 System.Exception __exception = (System.Exception)GCHandledObjects.GCHandleToObject(__exceptionPtr);
@@ -310,7 +310,7 @@ namespace UnityEngineProxy
         public static bool Joint_Get_Custom_PropAutoConfigureConnectedAnchor(object self)
         {
             long __exceptionPtr = 0L;
-            bool __returnValue = UnityEngineProxy.InternalCalls.PInvokeCalls.Joint_Get_Custom_PropAutoConfigureConnectedAnchor(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), out __exceptionPtr);
+            bool __returnValue = PInvokeCalls.Joint_Get_Custom_PropAutoConfigureConnectedAnchor(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out __exceptionPtr);
             if (__exceptionPtr != 0L)
             {
                 System.Exception __exception = (System.Exception)GCHandledObjects.GCHandleToObject(__exceptionPtr);
@@ -326,7 +326,7 @@ namespace UnityEngineProxy
         public static bool Joint_Get_Custom_PropEnableCollision(object self)
         {
             long __exceptionPtr = 0L;
-            bool __returnValue = UnityEngineProxy.InternalCalls.PInvokeCalls.Joint_Get_Custom_PropEnableCollision(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), out __exceptionPtr);
+            bool __returnValue = PInvokeCalls.Joint_Get_Custom_PropEnableCollision(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out __exceptionPtr);
             if (__exceptionPtr != 0L)
             {
                 System.Exception __exception = (System.Exception)GCHandledObjects.GCHandleToObject(__exceptionPtr);
@@ -341,7 +341,7 @@ namespace UnityEngineProxy
         public static bool Joint_Get_Custom_PropEnablePreprocessing(object self)
         {
             long __exceptionPtr = 0L;
-            bool __returnValue = UnityEngineProxy.InternalCalls.PInvokeCalls.Joint_Get_Custom_PropEnablePreprocessing(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), out __exceptionPtr);
+            bool __returnValue = PInvokeCalls.Joint_Get_Custom_PropEnablePreprocessing(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out __exceptionPtr);
             if (__exceptionPtr != 0L)
             {
                 System.Exception __exception = (System.Exception)GCHandledObjects.GCHandleToObject(__exceptionPtr);
@@ -357,7 +357,7 @@ namespace UnityEngineProxy
         public static bool HingeJoint_Get_Custom_PropUseMotor(object self)
         {
             long __exceptionPtr = 0L;
-            bool __returnValue = UnityEngineProxy.InternalCalls.PInvokeCalls.HingeJoint_Get_Custom_PropUseMotor(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), out __exceptionPtr);
+            bool __returnValue = PInvokeCalls.HingeJoint_Get_Custom_PropUseMotor(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out __exceptionPtr);
             if (__exceptionPtr != 0L)
             {
                 System.Exception __exception = (System.Exception)GCHandledObjects.GCHandleToObject(__exceptionPtr);
@@ -372,7 +372,7 @@ namespace UnityEngineProxy
         public static bool HingeJoint_Get_Custom_PropUseLimits(object self)
         {
             long __exceptionPtr = 0L;
-            bool __returnValue = UnityEngineProxy.InternalCalls.PInvokeCalls.HingeJoint_Get_Custom_PropUseLimits(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), out __exceptionPtr);
+            bool __returnValue = PInvokeCalls.HingeJoint_Get_Custom_PropUseLimits(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out __exceptionPtr);
             if (__exceptionPtr != 0L)
             {
                 System.Exception __exception = (System.Exception)GCHandledObjects.GCHandleToObject(__exceptionPtr);
@@ -387,7 +387,7 @@ namespace UnityEngineProxy
         public static bool HingeJoint_Get_Custom_PropUseSpring(object self)
         {
             long __exceptionPtr = 0L;
-            bool __returnValue = UnityEngineProxy.InternalCalls.PInvokeCalls.HingeJoint_Get_Custom_PropUseSpring(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), out __exceptionPtr);
+            bool __returnValue = PInvokeCalls.HingeJoint_Get_Custom_PropUseSpring(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out __exceptionPtr);
             if (__exceptionPtr != 0L)
             {
                 System.Exception __exception = (System.Exception)GCHandledObjects.GCHandleToObject(__exceptionPtr);
@@ -402,7 +402,7 @@ namespace UnityEngineProxy
         public static bool CharacterJoint_Get_Custom_PropEnableProjection(object self)
         {
             long __exceptionPtr = 0L;
-            bool __returnValue = UnityEngineProxy.InternalCalls.PInvokeCalls.CharacterJoint_Get_Custom_PropEnableProjection(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), out __exceptionPtr);
+            bool __returnValue = PInvokeCalls.CharacterJoint_Get_Custom_PropEnableProjection(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out __exceptionPtr);
             if (__exceptionPtr != 0L)
             {
                 System.Exception __exception = (System.Exception)GCHandledObjects.GCHandleToObject(__exceptionPtr);
@@ -417,7 +417,7 @@ namespace UnityEngineProxy
         public static bool ConfigurableJoint_Get_Custom_PropConfiguredInWorldSpace(object self)
         {
             long __exceptionPtr = 0L;
-            bool __returnValue = UnityEngineProxy.InternalCalls.PInvokeCalls.ConfigurableJoint_Get_Custom_PropConfiguredInWorldSpace(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), out __exceptionPtr);
+            bool __returnValue = PInvokeCalls.ConfigurableJoint_Get_Custom_PropConfiguredInWorldSpace(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out __exceptionPtr);
             if (__exceptionPtr != 0L)
             {
                 System.Exception __exception = (System.Exception)GCHandledObjects.GCHandleToObject(__exceptionPtr);
@@ -432,7 +432,7 @@ namespace UnityEngineProxy
         public static bool ConfigurableJoint_Get_Custom_PropSwapBodies(object self)
         {
             long __exceptionPtr = 0L;
-            bool __returnValue = UnityEngineProxy.InternalCalls.PInvokeCalls.ConfigurableJoint_Get_Custom_PropSwapBodies(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), out __exceptionPtr);
+            bool __returnValue = PInvokeCalls.ConfigurableJoint_Get_Custom_PropSwapBodies(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out __exceptionPtr);
             if (__exceptionPtr != 0L)
             {
                 System.Exception __exception = (System.Exception)GCHandledObjects.GCHandleToObject(__exceptionPtr);
@@ -447,7 +447,7 @@ namespace UnityEngineProxy
         public static bool MeshCollider_Get_Custom_PropConvex(object self)
         {
             long __exceptionPtr = 0L;
-            bool __returnValue = UnityEngineProxy.InternalCalls.PInvokeCalls.MeshCollider_Get_Custom_PropConvex(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), out __exceptionPtr);
+            bool __returnValue = PInvokeCalls.MeshCollider_Get_Custom_PropConvex(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out __exceptionPtr);
             if (__exceptionPtr != 0L)
             {
                 System.Exception __exception = (System.Exception)GCHandledObjects.GCHandleToObject(__exceptionPtr);
@@ -462,7 +462,7 @@ namespace UnityEngineProxy
         public static bool MeshCollider_Get_Custom_PropInflateMesh(object self)
         {
             long __exceptionPtr = 0L;
-            bool __returnValue = UnityEngineProxy.InternalCalls.PInvokeCalls.MeshCollider_Get_Custom_PropInflateMesh(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), out __exceptionPtr);
+            bool __returnValue = PInvokeCalls.MeshCollider_Get_Custom_PropInflateMesh(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out __exceptionPtr);
             if (__exceptionPtr != 0L)
             {
                 System.Exception __exception = (System.Exception)GCHandledObjects.GCHandleToObject(__exceptionPtr);
@@ -478,7 +478,7 @@ namespace UnityEngineProxy
         public static bool CharacterController_Get_Custom_PropIsGrounded(object self)
         {
             long __exceptionPtr = 0L;
-            bool __returnValue = UnityEngineProxy.InternalCalls.PInvokeCalls.CharacterController_Get_Custom_PropIsGrounded(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), out __exceptionPtr);
+            bool __returnValue = PInvokeCalls.CharacterController_Get_Custom_PropIsGrounded(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out __exceptionPtr);
             if (__exceptionPtr != 0L)
             {
                 System.Exception __exception = (System.Exception)GCHandledObjects.GCHandleToObject(__exceptionPtr);
@@ -493,7 +493,7 @@ namespace UnityEngineProxy
         public static bool CharacterController_Get_Custom_PropDetectCollisions(object self)
         {
             long __exceptionPtr = 0L;
-            bool __returnValue = UnityEngineProxy.InternalCalls.PInvokeCalls.CharacterController_Get_Custom_PropDetectCollisions(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), out __exceptionPtr);
+            bool __returnValue = PInvokeCalls.CharacterController_Get_Custom_PropDetectCollisions(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out __exceptionPtr);
             if (__exceptionPtr != 0L)
             {
                 System.Exception __exception = (System.Exception)GCHandledObjects.GCHandleToObject(__exceptionPtr);
@@ -508,7 +508,7 @@ namespace UnityEngineProxy
         public static bool CharacterController_Get_Custom_PropEnableOverlapRecovery(object self)
         {
             long __exceptionPtr = 0L;
-            bool __returnValue = UnityEngineProxy.InternalCalls.PInvokeCalls.CharacterController_Get_Custom_PropEnableOverlapRecovery(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), out __exceptionPtr);
+            bool __returnValue = PInvokeCalls.CharacterController_Get_Custom_PropEnableOverlapRecovery(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out __exceptionPtr);
             if (__exceptionPtr != 0L)
             {
                 System.Exception __exception = (System.Exception)GCHandledObjects.GCHandleToObject(__exceptionPtr);
@@ -523,7 +523,7 @@ namespace UnityEngineProxy
         public static bool Rigidbody2D_Get_Custom_PropUseAutoMass(object self)
         {
             long __exceptionPtr = 0L;
-            bool __returnValue = UnityEngineProxy.InternalCalls.PInvokeCalls.Rigidbody2D_Get_Custom_PropUseAutoMass(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), out __exceptionPtr);
+            bool __returnValue = PInvokeCalls.Rigidbody2D_Get_Custom_PropUseAutoMass(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out __exceptionPtr);
             if (__exceptionPtr != 0L)
             {
                 System.Exception __exception = (System.Exception)GCHandledObjects.GCHandleToObject(__exceptionPtr);
@@ -538,7 +538,7 @@ namespace UnityEngineProxy
         public static bool Rigidbody2D_Get_Custom_PropUseFullKinematicContacts(object self)
         {
             long __exceptionPtr = 0L;
-            bool __returnValue = UnityEngineProxy.InternalCalls.PInvokeCalls.Rigidbody2D_Get_Custom_PropUseFullKinematicContacts(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), out __exceptionPtr);
+            bool __returnValue = PInvokeCalls.Rigidbody2D_Get_Custom_PropUseFullKinematicContacts(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out __exceptionPtr);
             if (__exceptionPtr != 0L)
             {
                 System.Exception __exception = (System.Exception)GCHandledObjects.GCHandleToObject(__exceptionPtr);
@@ -554,7 +554,7 @@ namespace UnityEngineProxy
         public static bool Rigidbody2D_Get_Custom_PropFixedAngle(object self)
         {
             long __exceptionPtr = 0L;
-            bool __returnValue = UnityEngineProxy.InternalCalls.PInvokeCalls.Rigidbody2D_Get_Custom_PropFixedAngle(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), out __exceptionPtr);
+            bool __returnValue = PInvokeCalls.Rigidbody2D_Get_Custom_PropFixedAngle(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out __exceptionPtr);
             if (__exceptionPtr != 0L)
             {
                 System.Exception __exception = (System.Exception)GCHandledObjects.GCHandleToObject(__exceptionPtr);
@@ -569,7 +569,7 @@ namespace UnityEngineProxy
         public static bool Rigidbody2D_Get_Custom_PropFreezeRotation(object self)
         {
             long __exceptionPtr = 0L;
-            bool __returnValue = UnityEngineProxy.InternalCalls.PInvokeCalls.Rigidbody2D_Get_Custom_PropFreezeRotation(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), out __exceptionPtr);
+            bool __returnValue = PInvokeCalls.Rigidbody2D_Get_Custom_PropFreezeRotation(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out __exceptionPtr);
             if (__exceptionPtr != 0L)
             {
                 System.Exception __exception = (System.Exception)GCHandledObjects.GCHandleToObject(__exceptionPtr);
@@ -585,7 +585,7 @@ namespace UnityEngineProxy
         public static bool Rigidbody2D_CUSTOM_IsSleeping(object self)
         {
             long __exceptionPtr = 0L;
-            bool __returnValue = UnityEngineProxy.InternalCalls.PInvokeCalls.Rigidbody2D_CUSTOM_IsSleeping(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), out __exceptionPtr);
+            bool __returnValue = PInvokeCalls.Rigidbody2D_CUSTOM_IsSleeping(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out __exceptionPtr);
             if (__exceptionPtr != 0L)
             {
                 System.Exception __exception = (System.Exception)GCHandledObjects.GCHandleToObject(__exceptionPtr);
@@ -601,7 +601,7 @@ namespace UnityEngineProxy
         public static bool Rigidbody2D_CUSTOM_IsAwake(object self)
         {
             long __exceptionPtr = 0L;
-            bool __returnValue = UnityEngineProxy.InternalCalls.PInvokeCalls.Rigidbody2D_CUSTOM_IsAwake(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), out __exceptionPtr);
+            bool __returnValue = PInvokeCalls.Rigidbody2D_CUSTOM_IsAwake(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out __exceptionPtr);
             if (__exceptionPtr != 0L)
             {
                 System.Exception __exception = (System.Exception)GCHandledObjects.GCHandleToObject(__exceptionPtr);
@@ -616,7 +616,7 @@ namespace UnityEngineProxy
         public static bool Rigidbody2D_Get_Custom_PropSimulated(object self)
         {
             long __exceptionPtr = 0L;
-            bool __returnValue = UnityEngineProxy.InternalCalls.PInvokeCalls.Rigidbody2D_Get_Custom_PropSimulated(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), out __exceptionPtr);
+            bool __returnValue = PInvokeCalls.Rigidbody2D_Get_Custom_PropSimulated(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out __exceptionPtr);
             if (__exceptionPtr != 0L)
             {
                 System.Exception __exception = (System.Exception)GCHandledObjects.GCHandleToObject(__exceptionPtr);
@@ -631,7 +631,7 @@ namespace UnityEngineProxy
         public static bool Joint2D_Get_Custom_PropEnableCollision(object self)
         {
             long __exceptionPtr = 0L;
-            bool __returnValue = UnityEngineProxy.InternalCalls.PInvokeCalls.Joint2D_Get_Custom_PropEnableCollision(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), out __exceptionPtr);
+            bool __returnValue = PInvokeCalls.Joint2D_Get_Custom_PropEnableCollision(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out __exceptionPtr);
             if (__exceptionPtr != 0L)
             {
                 System.Exception __exception = (System.Exception)GCHandledObjects.GCHandleToObject(__exceptionPtr);
@@ -646,7 +646,7 @@ namespace UnityEngineProxy
         public static bool AnchoredJoint2D_Get_Custom_PropAutoConfigureConnectedAnchor(object self)
         {
             long __exceptionPtr = 0L;
-            bool __returnValue = UnityEngineProxy.InternalCalls.PInvokeCalls.AnchoredJoint2D_Get_Custom_PropAutoConfigureConnectedAnchor(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), out __exceptionPtr);
+            bool __returnValue = PInvokeCalls.AnchoredJoint2D_Get_Custom_PropAutoConfigureConnectedAnchor(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out __exceptionPtr);
             if (__exceptionPtr != 0L)
             {
                 System.Exception __exception = (System.Exception)GCHandledObjects.GCHandleToObject(__exceptionPtr);
@@ -661,7 +661,7 @@ namespace UnityEngineProxy
         public static bool SpringJoint2D_Get_Custom_PropAutoConfigureDistance(object self)
         {
             long __exceptionPtr = 0L;
-            bool __returnValue = UnityEngineProxy.InternalCalls.PInvokeCalls.SpringJoint2D_Get_Custom_PropAutoConfigureDistance(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), out __exceptionPtr);
+            bool __returnValue = PInvokeCalls.SpringJoint2D_Get_Custom_PropAutoConfigureDistance(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out __exceptionPtr);
             if (__exceptionPtr != 0L)
             {
                 System.Exception __exception = (System.Exception)GCHandledObjects.GCHandleToObject(__exceptionPtr);
@@ -677,7 +677,7 @@ namespace UnityEngineProxy
         public static bool DistanceJoint2D_Get_Custom_PropAutoConfigureDistance(object self)
         {
             long __exceptionPtr = 0L;
-            bool __returnValue = UnityEngineProxy.InternalCalls.PInvokeCalls.DistanceJoint2D_Get_Custom_PropAutoConfigureDistance(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), out __exceptionPtr);
+            bool __returnValue = PInvokeCalls.DistanceJoint2D_Get_Custom_PropAutoConfigureDistance(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out __exceptionPtr);
             if (__exceptionPtr != 0L)
             {
                 System.Exception __exception = (System.Exception)GCHandledObjects.GCHandleToObject(__exceptionPtr);
@@ -692,7 +692,7 @@ namespace UnityEngineProxy
         public static bool DistanceJoint2D_Get_Custom_PropMaxDistanceOnly(object self)
         {
             long __exceptionPtr = 0L;
-            bool __returnValue = UnityEngineProxy.InternalCalls.PInvokeCalls.DistanceJoint2D_Get_Custom_PropMaxDistanceOnly(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), out __exceptionPtr);
+            bool __returnValue = PInvokeCalls.DistanceJoint2D_Get_Custom_PropMaxDistanceOnly(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out __exceptionPtr);
             if (__exceptionPtr != 0L)
             {
                 System.Exception __exception = (System.Exception)GCHandledObjects.GCHandleToObject(__exceptionPtr);
@@ -707,7 +707,7 @@ namespace UnityEngineProxy
         public static bool HingeJoint2D_Get_Custom_PropUseMotor(object self)
         {
             long __exceptionPtr = 0L;
-            bool __returnValue = UnityEngineProxy.InternalCalls.PInvokeCalls.HingeJoint2D_Get_Custom_PropUseMotor(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), out __exceptionPtr);
+            bool __returnValue = PInvokeCalls.HingeJoint2D_Get_Custom_PropUseMotor(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out __exceptionPtr);
             if (__exceptionPtr != 0L)
             {
                 System.Exception __exception = (System.Exception)GCHandledObjects.GCHandleToObject(__exceptionPtr);
@@ -722,7 +722,7 @@ namespace UnityEngineProxy
         public static bool HingeJoint2D_Get_Custom_PropUseLimits(object self)
         {
             long __exceptionPtr = 0L;
-            bool __returnValue = UnityEngineProxy.InternalCalls.PInvokeCalls.HingeJoint2D_Get_Custom_PropUseLimits(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), out __exceptionPtr);
+            bool __returnValue = PInvokeCalls.HingeJoint2D_Get_Custom_PropUseLimits(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out __exceptionPtr);
             if (__exceptionPtr != 0L)
             {
                 System.Exception __exception = (System.Exception)GCHandledObjects.GCHandleToObject(__exceptionPtr);
@@ -737,7 +737,7 @@ namespace UnityEngineProxy
         public static bool RelativeJoint2D_Get_Custom_PropAutoConfigureOffset(object self)
         {
             long __exceptionPtr = 0L;
-            bool __returnValue = UnityEngineProxy.InternalCalls.PInvokeCalls.RelativeJoint2D_Get_Custom_PropAutoConfigureOffset(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), out __exceptionPtr);
+            bool __returnValue = PInvokeCalls.RelativeJoint2D_Get_Custom_PropAutoConfigureOffset(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out __exceptionPtr);
             if (__exceptionPtr != 0L)
             {
                 System.Exception __exception = (System.Exception)GCHandledObjects.GCHandleToObject(__exceptionPtr);
@@ -752,7 +752,7 @@ namespace UnityEngineProxy
         public static bool SliderJoint2D_Get_Custom_PropAutoConfigureAngle(object self)
         {
             long __exceptionPtr = 0L;
-            bool __returnValue = UnityEngineProxy.InternalCalls.PInvokeCalls.SliderJoint2D_Get_Custom_PropAutoConfigureAngle(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), out __exceptionPtr);
+            bool __returnValue = PInvokeCalls.SliderJoint2D_Get_Custom_PropAutoConfigureAngle(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out __exceptionPtr);
             if (__exceptionPtr != 0L)
             {
                 System.Exception __exception = (System.Exception)GCHandledObjects.GCHandleToObject(__exceptionPtr);
@@ -767,7 +767,7 @@ namespace UnityEngineProxy
         public static bool SliderJoint2D_Get_Custom_PropUseMotor(object self)
         {
             long __exceptionPtr = 0L;
-            bool __returnValue = UnityEngineProxy.InternalCalls.PInvokeCalls.SliderJoint2D_Get_Custom_PropUseMotor(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), out __exceptionPtr);
+            bool __returnValue = PInvokeCalls.SliderJoint2D_Get_Custom_PropUseMotor(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out __exceptionPtr);
             if (__exceptionPtr != 0L)
             {
                 System.Exception __exception = (System.Exception)GCHandledObjects.GCHandleToObject(__exceptionPtr);
@@ -782,7 +782,7 @@ namespace UnityEngineProxy
         public static bool SliderJoint2D_Get_Custom_PropUseLimits(object self)
         {
             long __exceptionPtr = 0L;
-            bool __returnValue = UnityEngineProxy.InternalCalls.PInvokeCalls.SliderJoint2D_Get_Custom_PropUseLimits(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), out __exceptionPtr);
+            bool __returnValue = PInvokeCalls.SliderJoint2D_Get_Custom_PropUseLimits(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out __exceptionPtr);
             if (__exceptionPtr != 0L)
             {
                 System.Exception __exception = (System.Exception)GCHandledObjects.GCHandleToObject(__exceptionPtr);
@@ -797,7 +797,7 @@ namespace UnityEngineProxy
         public static bool TargetJoint2D_Get_Custom_PropAutoConfigureTarget(object self)
         {
             long __exceptionPtr = 0L;
-            bool __returnValue = UnityEngineProxy.InternalCalls.PInvokeCalls.TargetJoint2D_Get_Custom_PropAutoConfigureTarget(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), out __exceptionPtr);
+            bool __returnValue = PInvokeCalls.TargetJoint2D_Get_Custom_PropAutoConfigureTarget(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out __exceptionPtr);
             if (__exceptionPtr != 0L)
             {
                 System.Exception __exception = (System.Exception)GCHandledObjects.GCHandleToObject(__exceptionPtr);
@@ -812,7 +812,7 @@ namespace UnityEngineProxy
         public static bool WheelJoint2D_Get_Custom_PropUseMotor(object self)
         {
             long __exceptionPtr = 0L;
-            bool __returnValue = UnityEngineProxy.InternalCalls.PInvokeCalls.WheelJoint2D_Get_Custom_PropUseMotor(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), out __exceptionPtr);
+            bool __returnValue = PInvokeCalls.WheelJoint2D_Get_Custom_PropUseMotor(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out __exceptionPtr);
             if (__exceptionPtr != 0L)
             {
                 System.Exception __exception = (System.Exception)GCHandledObjects.GCHandleToObject(__exceptionPtr);
@@ -828,7 +828,7 @@ namespace UnityEngineProxy
         public static bool Effector2D_Get_Custom_PropUseColliderMask(object self)
         {
             long __exceptionPtr = 0L;
-            bool __returnValue = UnityEngineProxy.InternalCalls.PInvokeCalls.Effector2D_Get_Custom_PropUseColliderMask(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), out __exceptionPtr);
+            bool __returnValue = PInvokeCalls.Effector2D_Get_Custom_PropUseColliderMask(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out __exceptionPtr);
             if (__exceptionPtr != 0L)
             {
                 System.Exception __exception = (System.Exception)GCHandledObjects.GCHandleToObject(__exceptionPtr);
